@@ -1,3 +1,4 @@
+using System.Data.Common;
 using System.Net;
 using ZenroRen.Model.Client;
 
@@ -186,10 +187,12 @@ namespace ZenroRen.Model
                 dbIP = GetDomainIP(dbIP);
             }
 
-            // Values are inserted as is, with no escaping, so a ';' in the name, account or
-            // password changes how the string splits into keys.
-            var dbConnectStr = string.Format("Data Source={0}{1};Initial Catalog={2};User ID={3};Password={4};",
-                                              dbIP, dbPort, DBName, DBAccount, DBPassWord);
+            // The builder quotes a value where it needs it, so a ';' in the name, account or
+            // password stays inside that value.
+            var dbConnectStr = new DbConnectionStringBuilder
+            {
+                { "Data Source", dbIP + dbPort }, { "Initial Catalog", DBName }, { "User ID", DBAccount }, { "Password", DBPassWord }
+            }.ConnectionString + ";";
 
             return dbConnectStr;
         }
@@ -213,8 +216,10 @@ namespace ZenroRen.Model
                 dbIP = GetDomainIP(dbIP);
             }
 
-            var HeadDBConnectStr = string.Format("Data Source={0}{1};Initial Catalog={2};User ID={3};Password={4};",
-                                              dbIP, HeadDBPort, HeadDBName, HeadDBAccount, HeadDBPassWord);
+            var HeadDBConnectStr = new DbConnectionStringBuilder
+            {
+                { "Data Source", dbIP + HeadDBPort }, { "Initial Catalog", HeadDBName }, { "User ID", HeadDBAccount }, { "Password", HeadDBPassWord }
+            }.ConnectionString + ";";
 
             return HeadDBConnectStr;
         }

@@ -1,3 +1,4 @@
+using System.Data.Common;
 using Xunit;
 using ZenroRen.Model;
 
@@ -11,6 +12,10 @@ namespace ZenroRen.Model.Tests
             var setting = new UserSetting { DBIP = "10.0.0.5", DBPort = "1433", DBName = "shop", DBAccount = "sa", DBPassWord = "pw" };
 
             Assert.Equal("Data Source=10.0.0.5,1433;Initial Catalog=shop;User ID=sa;Password=pw;", setting.GetDBConnectString());
+
+            setting.DBPassWord = "p;w";
+            var parsed = new DbConnectionStringBuilder { ConnectionString = setting.GetDBConnectString() };
+            Assert.Equal("p;w", parsed["Password"]);
         }
 
         [Fact]
@@ -31,6 +36,11 @@ namespace ZenroRen.Model.Tests
             };
 
             Assert.Equal("Data Source=10.0.0.9,2433;Initial Catalog=head;User ID=boss;Password=hpw;", setting.GetHeadDBConnectString());
+
+            setting.HeadDBName = "head;Integrated Security=true";
+            var parsed = new DbConnectionStringBuilder { ConnectionString = setting.GetHeadDBConnectString() };
+            Assert.Equal("head;Integrated Security=true", parsed["Initial Catalog"]);
+            Assert.False(parsed.ContainsKey("Integrated Security"));
         }
 
         [Fact]
