@@ -189,12 +189,10 @@ namespace ZenroRen.Model
 
             // The builder quotes a value where it needs it, so a ';' in the name, account or
             // password stays inside that value.
-            var dbConnectStr = new DbConnectionStringBuilder
+            return new DbConnectionStringBuilder
             {
                 { "Data Source", dbIP + dbPort }, { "Initial Catalog", DBName }, { "User ID", DBAccount }, { "Password", DBPassWord }
             }.ConnectionString + ";";
-
-            return dbConnectStr;
         }
 
         /// <summary>
@@ -204,10 +202,10 @@ namespace ZenroRen.Model
         public string GetHeadDBConnectString()
         {
             // The same steps as GetDBConnectString, applied to the Head settings.
-            var HeadDBPort = this.HeadDBPort;
-            if (!string.IsNullOrEmpty(HeadDBPort))
+            var headDBPort = HeadDBPort;
+            if (!string.IsNullOrEmpty(headDBPort))
             {
-                HeadDBPort = string.Format(",{0}", HeadDBPort);
+                headDBPort = string.Format(",{0}", headDBPort);
             }
 
             var dbIP = HeadDBIP;
@@ -216,12 +214,10 @@ namespace ZenroRen.Model
                 dbIP = GetDomainIP(dbIP);
             }
 
-            var HeadDBConnectStr = new DbConnectionStringBuilder
+            return new DbConnectionStringBuilder
             {
-                { "Data Source", dbIP + HeadDBPort }, { "Initial Catalog", HeadDBName }, { "User ID", HeadDBAccount }, { "Password", HeadDBPassWord }
+                { "Data Source", dbIP + headDBPort }, { "Initial Catalog", HeadDBName }, { "User ID", HeadDBAccount }, { "Password", HeadDBPassWord }
             }.ConnectionString + ";";
-
-            return HeadDBConnectStr;
         }
      
 
